@@ -1,0 +1,23 @@
+using System.Configuration;
+
+namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
+{
+    /// <summary>
+    /// Exposes the retail server settings from the extended section and caches the first non-null
+    /// result.
+    /// </summary>
+    public class ExtendedStorefrontConfigurationManager : global::Prinerio.Storefront.Connector.Settings.StorefrontConfigurationManager<IExtendedStorefrontConfiguration>
+    {
+        private IRetailServerConfiguration _retailServerConfiguration;
+
+        public ExtendedStorefrontConfigurationManager(System.Configuration.Configuration configuration)
+            : base(configuration)
+        {
+        }
+
+        public IRetailServerConfiguration GetRetailServerConfiguration()
+        {
+            return _retailServerConfiguration ?? (_retailServerConfiguration = Section.RetailServerConfiguration);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+#pragma warning disable 108
+
+namespace Evledex.Commerce.RetailProxy
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using Microsoft.OData.Client;
+    using Microsoft.OData.Edm;
+
+    /// <summary>
+    /// Attribute value for the type 'Number' with formatting attributes  UnitSymbol and Part.
+    /// </summary>
+    [GeneratedCodeAttribute("Evledex.Commerce.RetailProxy", "1.0")]
+    public partial class AttributeIntValue : AttributeValueBase
+    {
+        #region Primitive properties
+
+        /// <summary>
+        /// Property for integer value.
+        /// </summary>
+        private Nullable<int> value;        
+
+        /// <summary>
+        /// Property for UnitSymbol.
+        /// </summary>
+        private string unitSymbol;        
+
+        #endregion
+
+        #region Construction
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttributeIntValue"/> class.
+        /// </summary>
+        public AttributeIntValue()
+        {
+        }
+
+        #endregion
+
+        #region Public properties
+
+        /// <summary>
+        /// Gets or sets property for integer value.
+        /// </summary
+        public Nullable<int> Value
+        {
+            get
+            {                
+                return this.value;
+            }
+            set
+            {                
+                this.value = value;
+                this.OnPropertyChanged("Value");                
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets property for UnitSymbol.
+        /// </summary
+        public string UnitSymbol
+        {
+            get
+            {                
+                return this.unitSymbol;
+            }
+            set
+            {                
+                this.unitSymbol = value;
+                this.OnPropertyChanged("UnitSymbol");                
+            }
+        }
+        
+        #endregion
+    }
+}
