@@ -14,7 +14,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
         [ConfigurationProperty(RetailServerConfigurationFieldName)]
         private RetailServerConfigurationElement RetailServerConfigurationElement
         {
-            get { return this[RetailServerConfigurationFieldName] as RetailServerConfigurationElement; }
+            get { return ((ConfigurationElement)this[RetailServerConfigurationFieldName]).ElementInformation.IsPresent ? this[RetailServerConfigurationFieldName] as RetailServerConfigurationElement : null; }
         }
 
         public IRetailServerConfiguration RetailServerConfiguration

@@ -107,7 +107,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
             var clientCredential = new ClientCredential(_retailServerConfiguration.ClientId, _retailServerConfiguration.ClientSecret);
             // The resource passed is the commerce service identifier the retail server accepts
             // tokens for; changing it makes the token unusable there.
-            var authenticationResult = authenticationContext.AcquireToken("https://commerce.dynamics.com", clientCredential);
+            var authenticationResult = authenticationContext.AcquireTokenAsync("https://commerce.dynamics.com", clientCredential).Result;
             var userToken = new ClientCredentialsToken(accessToken: authenticationResult.AccessToken);
 
             return RetailServerContext.Create(new Uri(_retailServerConfiguration.RetailServerUri),
