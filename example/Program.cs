@@ -105,7 +105,13 @@ namespace Example
             }
         }
 
-        private static async Task<IContext> CreateContext(System.Configuration.Configuration configuration, string storeId)
+        /// <summary>
+        /// Gets an app token with ADAL from the configured authority and makes a context for the store.
+        /// </summary>
+        /// <param name="configuration">The storefront configuration.</param>
+        /// <param name="storeId">The store id, used as the operating unit number.</param>
+        /// <returns>The context.</returns>
+        public static async Task<IContext> CreateContext(System.Configuration.Configuration configuration, string storeId)
         {
             IRetailServerConfiguration settings = new ExtendedStorefrontConfigurationManager(configuration).GetRetailServerConfiguration();
             var authenticationContext = new AuthenticationContext(settings.Authority, false);
@@ -176,7 +182,7 @@ namespace Example
         private static void Listings(IProductListingRepository repository, List<string> a)
         {
             string[] listings = Directory.GetFiles(a[2], "p_*.json")
-                .SelectMany(f => JObject.Parse(File.ReadAllText(f))["SerializedListings"].Values<string>())
+                .SelectMany(f => ((JObject)JObject.Parse(File.ReadAllText(f))["SerializedListings"]).Properties().Select(p => (string)p.Value))
                 .ToArray();
             switch (a[1])
             {
