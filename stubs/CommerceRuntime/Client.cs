@@ -120,7 +120,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.Client
                     throw new InvalidOperationException($"Customer {customer.AccountNumber} already exists.");
                 }
 
-                customer.RecordId = d.Customers.Select(c => c.RecordId).DefaultIfEmpty(0).Max() + 1;
+                customer.RecordId = d.Customers.Select(c => c.RecordId ?? 0).DefaultIfEmpty(0).Max() + 1;
                 d.Customers.Add(customer);
                 return customer;
             });

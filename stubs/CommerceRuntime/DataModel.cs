@@ -80,7 +80,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.DataModel
         /// <summary>
         /// Gets or sets the record id.
         /// </summary>
-        public long RecordId { get; set; }
+        public long? RecordId { get; set; }
 
         /// <summary>
         /// Gets or sets the full name.
@@ -121,7 +121,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.DataModel
         /// <summary>
         /// Gets or sets the record id.
         /// </summary>
-        public long RecordId { get; set; }
+        public long? RecordId { get; set; }
 
         /// <summary>
         /// Gets or sets the full name.
