@@ -29,14 +29,6 @@ namespace Evledex.Commerce.RetailProxy
         }
 
         /// <summary>
-        /// Gets the context that the managers use.
-        /// </summary>
-        public IContext Context
-        {
-            get { return this.context; }
-        }
-
-        /// <summary>
         /// Creates a manager factory on a context.
         /// </summary>
         /// <param name="context">The context that the managers use.</param>

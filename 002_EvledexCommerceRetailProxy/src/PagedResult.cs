@@ -1,7 +1,6 @@
 namespace Evledex.Commerce.RetailProxy
 {
     using System.CodeDom.Compiler;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
 
@@ -10,7 +9,7 @@ namespace Evledex.Commerce.RetailProxy
     /// </summary>
     /// <typeparam name="T">The entity type.</typeparam>
     [GeneratedCode("Evledex.Commerce.RetailProxy", "1.0")]
-    public class PagedResult<T> : IEnumerable<T>
+    public class PagedResult<T>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PagedResult{T}"/> class.
@@ -25,23 +24,5 @@ namespace Evledex.Commerce.RetailProxy
         /// Gets the entities of the page.
         /// </summary>
         public ReadOnlyCollection<T> Results { get; private set; }
-
-        /// <summary>
-        /// Returns an enumerator over the entities of the page.
-        /// </summary>
-        /// <returns>The enumerator.</returns>
-        public IEnumerator<T> GetEnumerator()
-        {
-            return this.Results.GetEnumerator();
-        }
-
-        /// <summary>
-        /// Returns an enumerator over the entities of the page.
-        /// </summary>
-        /// <returns>The enumerator.</returns>
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
-        }
     }
 }
