@@ -28,8 +28,8 @@ namespace Example
   settings                                   the retail server settings of the configuration file
   warehouse add ID NAME | get ID | list [TOP [SKIP]] | rename ID NAME | remove ID | byid ID | locations ID
   scan add TEXT [MASKTYPE] | get TEXT | list [TOP [SKIP]] | update TEXT MASKTYPE | remove TEXT
-  channel OUTDIR [GROUP [SET]]               channel staging into OUTDIR
-  catalog OUTDIR [GROUP [SET]]               catalog staging into OUTDIR
+  channel OUTDIR [STORE [GROUP [SET]]]       channel staging into OUTDIR
+  catalog OUTDIR [STORE [GROUP [SET]]]       catalog staging into OUTDIR
   listings in-progress|success|failed OUTDIR [MESSAGE]
                                              statuses of the listings staged in OUTDIR
   crt DATAFILE CHANNEL categories | all-categories | children CATEGORY | attributes CATEGORY
@@ -90,7 +90,7 @@ namespace Example
                     var repository = new FolderStagingRepository(a[1]);
                     var container = StorefrontHost.CreateContainer(configuration, store, repository);
                     IImportStep step = command == "channel" ? (IImportStep)container.GetInstance<ChannelStagingStep>() : container.GetInstance<CatalogStagingStep>();
-                    var context = new ImportContext { StoreId = store.StoreId, Group = a.Count > 2 ? a[2] : "example", CurrentSet = a.Count > 3 ? int.Parse(a[3]) : 1 };
+                    var context = new ImportContext { StoreId = a.Count > 2 ? a[2] : store.StoreId, Group = a.Count > 3 ? a[3] : "example", CurrentSet = a.Count > 4 ? int.Parse(a[4]) : 1 };
                     step.Execute(context, new RuntimeProfilingItem(command));
                     repository.Saved.ToList().ForEach(d => Console.WriteLine("{0}\t{1}", d.Type, d.Key));
                     break;
