@@ -56,15 +56,15 @@ namespace Example
                 Run(configFile, arguments).GetAwaiter().GetResult();
                 return 0;
             }
-            catch (Exception exception) when (!(exception is ArgumentOutOfRangeException))
-            {
-                Console.Error.WriteLine("error: " + (exception is AggregateException ? exception.GetBaseException() : exception).Message);
-                return 1;
-            }
             catch (ArgumentOutOfRangeException)
             {
                 Console.Error.WriteLine(Usage);
                 return 2;
+            }
+            catch (Exception exception)
+            {
+                Console.Error.WriteLine("error: " + (exception is AggregateException ? exception.GetBaseException() : exception).Message);
+                return 1;
             }
         }
 

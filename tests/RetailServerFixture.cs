@@ -40,7 +40,6 @@ namespace Tests
             }
 
             this.process = Process.Start(start);
-            this.process.OutputDataReceived += (sender, e) => { };
             this.process.BeginOutputReadLine();
             for (int attempt = 0; ; attempt++)
             {

@@ -35,11 +35,6 @@ namespace Evledex.Commerce.RetailProxy
         /// <returns>The manager factory.</returns>
         public static ManagerFactory Create(IContext context)
         {
-            if (context == null)
-            {
-                throw new ArgumentNullException("context");
-            }
-
             return new ManagerFactory(context);
         }
 

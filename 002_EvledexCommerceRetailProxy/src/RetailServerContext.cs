@@ -51,16 +51,6 @@ namespace Evledex.Commerce.RetailProxy
         /// <returns>The context.</returns>
         public static RetailServerContext Create(Uri retailServerUri, string operatingUnitNumber, ClientCredentialsToken token)
         {
-            if (retailServerUri == null)
-            {
-                throw new ArgumentNullException("retailServerUri");
-            }
-
-            if (token == null)
-            {
-                throw new ArgumentNullException("token");
-            }
-
             return new RetailServerContext(retailServerUri, operatingUnitNumber, token);
         }
 

@@ -16,7 +16,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.Client
 
         private ChannelManager(CommerceRuntime runtime)
         {
-            this.runtime = runtime ?? throw new ArgumentNullException(nameof(runtime));
+            this.runtime = runtime;
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.Client
 
         private CustomerManager(CommerceRuntime runtime)
         {
-            this.runtime = runtime ?? throw new ArgumentNullException(nameof(runtime));
+            this.runtime = runtime;
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.Client
 
         private LoyaltyManager(CommerceRuntime runtime)
         {
-            this.runtime = runtime ?? throw new ArgumentNullException(nameof(runtime));
+            this.runtime = runtime;
         }
 
         /// <summary>

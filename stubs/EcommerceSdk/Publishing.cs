@@ -113,10 +113,10 @@ namespace Prinerio.Storefront.Retail.Ecommerce.Sdk.Core.Publishing
         /// </summary>
         public Publisher(PublishingConfiguration configuration, string operatingUnitNumber, Uri retailServerUri, Uri authority, string clientId, string clientSecret)
         {
-            this.configuration = configuration ?? throw new ArgumentNullException(nameof(configuration));
+            this.configuration = configuration;
             this.operatingUnitNumber = operatingUnitNumber;
-            this.retailServerUri = retailServerUri ?? throw new ArgumentNullException(nameof(retailServerUri));
-            this.authority = authority ?? throw new ArgumentNullException(nameof(authority));
+            this.retailServerUri = retailServerUri;
+            this.authority = authority;
             this.clientId = clientId;
             this.clientSecret = clientSecret;
         }
@@ -139,7 +139,7 @@ namespace Prinerio.Storefront.Retail.Ecommerce.Sdk.Core.Publishing
                 }
             }
 
-            channelPublisher.OnChannelInformationAvailable(new PublishingParameters { ChannelId = channel, Categories = categories, CategoriesAttributes = attributes }, true);
+            channelPublisher.OnChannelInformationAvailable(new PublishingParameters { Categories = categories, CategoriesAttributes = attributes }, true);
         }
 
         /// <summary>
@@ -154,21 +154,7 @@ namespace Prinerio.Storefront.Retail.Ecommerce.Sdk.Core.Publishing
             foreach (ProductCatalog catalog in catalogs)
             {
                 int pageNumber = 0;
-                for (long skip = 0; ; skip += this.configuration.ProductsPageSize)
-                {
-                    var settings = new QueryResultSettings { Top = this.configuration.ProductsPageSize, Skip = skip };
-                    PagedResult<Product> page = await this.Timed("ReadChangedProducts", () => context.ExecuteOperationAsync<Product>("Products", "Product", "ReadChangedProducts", true, settings, null, OperationParameter.Create("catalogId", catalog.RecordId)));
-                    if (page.Results.Count > 0)
-                    {
-                        await catalogPublisher.OnChangedProductsFound(page.Results, ++pageNumber, catalog.RecordId);
-                    }
-
-                    if (page.Results.Count < this.configuration.ProductsPageSize)
-                    {
-                        break;
-                    }
-                }
-
+                await this.ReadPages<Product>(context, "Products", "Product", "ReadChangedProducts", this.configuration.ProductsPageSize, page => page.Count == 0 ? Task.CompletedTask : catalogPublisher.OnChangedProductsFound(page, ++pageNumber, catalog.RecordId), OperationParameter.Create("catalogId", catalog.RecordId));
                 catalogPublisher.OnCatalogReadCompleted(catalog.RecordId);
                 if (!this.configuration.SkipDeletedListings)
                 {
@@ -227,31 +213,31 @@ namespace Prinerio.Storefront.Retail.Ecommerce.Sdk.Core.Publishing
         private async Task<List<T>> ReadAll<T>(IContext context, string entitySet, string typeName, string operation, int pageSize, params OperationParameter[] parameters)
         {
             var all = new List<T>();
-            for (long skip = 0; ; skip += pageSize)
-            {
-                var settings = new QueryResultSettings { Top = pageSize, Skip = skip };
-                PagedResult<T> page = await this.Timed(operation, () => context.ExecuteOperationAsync<T>(entitySet, typeName, operation, true, settings, null, parameters));
-                all.AddRange(page.Results);
-                if (page.Results.Count < pageSize)
-                {
-                    return all;
-                }
-            }
+            await this.ReadPages<T>(context, entitySet, typeName, operation, pageSize, page => { all.AddRange(page); return Task.CompletedTask; }, parameters);
+            return all;
         }
 
         /// <summary>
-        /// Runs a read, writing its time to the trace where timing is forced.
+        /// Reads the results of an operation page by page, handing each page on until one is not full; each read is
+        /// timed in the trace where timing is forced.
         /// </summary>
-        private async Task<T> Timed<T>(string name, Func<Task<T>> read)
+        private async Task ReadPages<T>(IContext context, string entitySet, string typeName, string operation, int pageSize, Func<IReadOnlyList<T>, Task> onPage, params OperationParameter[] parameters)
         {
-            Stopwatch watch = Stopwatch.StartNew();
-            T result = await read();
-            if (this.configuration.ForceTimingInfoLogging)
+            for (long skip = 0; ; skip += pageSize)
             {
-                Trace.TraceInformation("{0} took {1} ms", name, watch.ElapsedMilliseconds);
-            }
+                Stopwatch watch = Stopwatch.StartNew();
+                PagedResult<T> page = await context.ExecuteOperationAsync<T>(entitySet, typeName, operation, true, new QueryResultSettings { Top = pageSize, Skip = skip }, null, parameters);
+                if (this.configuration.ForceTimingInfoLogging)
+                {
+                    Trace.TraceInformation("{0} took {1} ms", operation, watch.ElapsedMilliseconds);
+                }
 
-            return result;
+                await onPage(page.Results);
+                if (page.Results.Count < pageSize)
+                {
+                    return;
+                }
+            }
         }
     }
 }
@@ -266,9 +252,6 @@ namespace Prinerio.Storefront.Retail.Ecommerce.Sdk.Core.Models
     /// </summary>
     public class PublishingParameters
     {
-        /// <summary>Gets or sets the channel.</summary>
-        public long ChannelId { get; set; }
-
         /// <summary>Gets or sets the channel's categories.</summary>
         public IEnumerable<Category> Categories { get; set; }
 

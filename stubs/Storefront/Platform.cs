@@ -219,7 +219,7 @@ namespace Prinerio.Storefront.Connector.Settings
         /// <param name="configuration">The configuration that holds the section.</param>
         public StorefrontConfigurationManager(Configuration configuration)
         {
-            this.configuration = configuration ?? throw new System.ArgumentNullException(nameof(configuration));
+            this.configuration = configuration;
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Evledex.Commerce.RetailProxy.Adapters
         /// <param name="channelId">The channel.</param>
         private CommerceRuntimeContext(CommerceRuntime runtime, long channelId)
         {
-            CommerceRuntimeManager.Runtime = runtime ?? throw new ArgumentNullException("runtime");
+            CommerceRuntimeManager.Runtime = runtime;
             this.channelId = channelId;
         }
 

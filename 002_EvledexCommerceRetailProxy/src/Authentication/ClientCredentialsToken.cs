@@ -1,6 +1,5 @@
 namespace Evledex.Commerce.RetailProxy.Authentication
 {
-    using System;
     using System.CodeDom.Compiler;
 
     /// <summary>
@@ -15,11 +14,6 @@ namespace Evledex.Commerce.RetailProxy.Authentication
         /// <param name="accessToken">The access token.</param>
         public ClientCredentialsToken(string accessToken)
         {
-            if (string.IsNullOrEmpty(accessToken))
-            {
-                throw new ArgumentNullException("accessToken");
-            }
-
             this.AccessToken = accessToken;
         }
 
