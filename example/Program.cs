@@ -88,9 +88,10 @@ namespace Example
                 case "channel":
                 case "catalog":
                     var repository = new FolderStagingRepository(a[1]);
-                    var container = StorefrontHost.CreateContainer(configuration, store, repository);
+                    var importStore = new StoreSettings(a.Count > 2 ? a[2] : store.StoreId, store.Languages);
+                    var container = StorefrontHost.CreateContainer(configuration, importStore, repository);
                     IImportStep step = command == "channel" ? (IImportStep)container.GetInstance<ChannelStagingStep>() : container.GetInstance<CatalogStagingStep>();
-                    var context = new ImportContext { StoreId = a.Count > 2 ? a[2] : store.StoreId, Group = a.Count > 3 ? a[3] : "example", CurrentSet = a.Count > 4 ? int.Parse(a[4]) : 1 };
+                    var context = new ImportContext { StoreId = importStore.StoreId, Group = a.Count > 3 ? a[3] : "example", CurrentSet = a.Count > 4 ? int.Parse(a[4]) : 1 };
                     step.Execute(context, new RuntimeProfilingItem(command));
                     repository.Saved.ToList().ForEach(d => Console.WriteLine("{0}\t{1}", d.Type, d.Key));
                     break;

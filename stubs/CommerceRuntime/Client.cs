@@ -112,7 +112,7 @@ namespace Microsoft.Dynamics.Commerce.Runtime.Client
             {
                 if (string.IsNullOrEmpty(customer.AccountNumber))
                 {
-                    customer.AccountNumber = "C" + (d.Customers.Count + 1).ToString("D4");
+                    customer.AccountNumber = Enumerable.Range(1, d.Customers.Count + 1).Select(n => "C" + n.ToString("D4")).First(n => d.Customers.All(c => c.AccountNumber != n));
                 }
 
                 if (d.Customers.Any(c => c.AccountNumber == customer.AccountNumber))

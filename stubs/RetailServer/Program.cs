@@ -14,6 +14,7 @@ namespace RetailServer
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Hosting;
     using Microsoft.AspNetCore.Http;
+    using Microsoft.AspNetCore.Http.Features;
     using Microsoft.Extensions.Configuration;
     using Microsoft.Extensions.Logging;
 
@@ -107,6 +108,8 @@ namespace RetailServer
                 body = (await JsonNode.ParseAsync(context.Request.Body))?.AsObject();
             }
 
+            // The route value keeps %2F escaped and decodes the rest: take the raw target, so that a key is unescaped once.
+            path = context.Features.Get<IHttpRequestFeature>().RawTarget.Split('?')[0].Substring("/Commerce/".Length);
             var request = new Request(path, context.Request.Method, context.Request.Query, body, orgUnit);
             lock (this.gate)
             {
@@ -251,7 +254,8 @@ namespace RetailServer
             string[] segments = (path ?? string.Empty).Split('/', 2);
             int open = segments[0].IndexOf('(');
             this.Set = open < 0 ? segments[0] : segments[0].Substring(0, open);
-            this.Key = open < 0 ? null : Uri.UnescapeDataString(segments[0].Substring(open + 1).TrimEnd(')')).Trim('\'').Replace("''", "'");
+            string key = open < 0 ? null : Uri.UnescapeDataString(segments[0].Substring(open + 1).TrimEnd(')'));
+            this.Key = key != null && key.Length > 1 && key[0] == '\'' && key[key.Length - 1] == '\'' ? key.Substring(1, key.Length - 2).Replace("''", "'") : key;
             this.Operation = segments.Length > 1 ? segments[1] : null;
             this.Method = method;
             this.Query = query;
