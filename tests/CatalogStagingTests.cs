@@ -28,7 +28,7 @@ namespace Tests
         {
             var staging = new Staging(this.server, languages: new[] { "fr-fr" }).Run<CatalogStagingStep>();
 
-            Assert.Equal(new[] { "p_101", "m_101", "m_1011", "pk_201", "p_301", "pd_99" }, staging.Repository.Saved.Select(d => d.Key));
+            Assert.Equal(new[] { "p_101", "m_101", "m_1011", "pk_201", "p_301", "pd_99_10_en-us", "pd_99_10_de-de" }, staging.Repository.Saved.Select(d => d.Key));
             Assert.Equal(StagingType.Media, staging.Repository.Saved.Single(d => d.Key == "m_1011").Type);
             Assert.Equal("p/Runner red.png", (string)staging.Document("m_1011")["Media"][0]["Url"]);
 
@@ -51,7 +51,8 @@ namespace Tests
             Assert.Equal(new[] { "102", "103" }, kit["ProductKitGroups"][0]["RecordIds"].Values<string>());
             Assert.Equal(new[] { 102L, 104L }, kit["ProductKitToVariationMap"]["2011"].Values<long>());
 
-            Assert.Equal(("99", "10", "en-us"), ((string)staging.Document("pd_99")["RecordId"], (string)staging.Document("pd_99")["CatalogId"], (string)staging.Document("pd_99")["LanguageId"]));
+            Assert.Equal(("99", "10", "en-us"), ((string)staging.Document("pd_99_10_en-us")["RecordId"], (string)staging.Document("pd_99_10_en-us")["CatalogId"], (string)staging.Document("pd_99_10_en-us")["LanguageId"]));
+            Assert.Equal("de-de", (string)staging.Document("pd_99_10_de-de")["LanguageId"]);
         }
 
         [Theory]

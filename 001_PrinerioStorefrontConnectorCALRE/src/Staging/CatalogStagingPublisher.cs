@@ -116,10 +116,9 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
                 profilingItem.MonitorStep(() =>
                 {
                     var dto = CreateProductDeletionDto(id);
-                    // Deletion documents use the "pd_" prefix, keyed by product id only, so two
-                    // identities with the same product id but different catalog or language share
-                    // one key.
-                    _stagingRepository.Save(new StagingDocument($"pd_{dto.RecordId}", _serializer.Serialize(dto), StagingType.ProductDeletion, _storeId,_group, _currentSet));
+                    // Deletion documents use the "pd_" prefix, keyed by product, catalog and
+                    // language, so each identity keeps its own document.
+                    _stagingRepository.Save(new StagingDocument($"pd_{dto.RecordId}_{dto.CatalogId}_{dto.LanguageId}", _serializer.Serialize(dto), StagingType.ProductDeletion, _storeId,_group, _currentSet));
                 }, 1);
             }
         }
