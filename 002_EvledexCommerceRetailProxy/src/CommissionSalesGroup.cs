@@ -66,7 +66,9 @@ namespace Evledex.Commerce.RetailProxy
             }
             set
             {
+                this.extensionProperties?.CollectionChanged -= ExtensionProperties_OnCollectionChanged;
                 this.extensionProperties = value;
+                this.extensionProperties?.CollectionChanged += ExtensionProperties_OnCollectionChanged;
                 this.OnPropertyChanged("ExtensionProperties");
             }
         }

@@ -2020,7 +2020,9 @@ namespace Evledex.Commerce.RetailProxy
 
             set
             {
+                this.extensionProperties?.CollectionChanged -= ExtensionProperties_OnCollectionChanged;
                 this.extensionProperties = value;
+                this.extensionProperties?.CollectionChanged += ExtensionProperties_OnCollectionChanged;
 				this.OnPropertyChanged("ExtensionProperties");
             }			
 		}

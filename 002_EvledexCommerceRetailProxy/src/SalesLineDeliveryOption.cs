@@ -50,7 +50,9 @@ namespace Evledex.Commerce.RetailProxy
             }
             set
             {
+                this.deliveryOptions?.CollectionChanged -= this.DeliveryOptions_OnCollectionChanged;
                 this.deliveryOptions = value;
+                this.deliveryOptions?.CollectionChanged += this.DeliveryOptions_OnCollectionChanged;
                 this.OnPropertyChanged("DeliveryOptions");
             }
         }
