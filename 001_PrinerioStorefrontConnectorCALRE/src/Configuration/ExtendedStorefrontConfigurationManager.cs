@@ -1,4 +1,5 @@
 using System.Configuration;
+using Prinerio.Storefront.Connector.Settings;
 
 namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
 {
@@ -6,7 +7,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
     /// Exposes the retail server settings from the extended section and caches the first non-null
     /// result.
     /// </summary>
-    public class ExtendedStorefrontConfigurationManager : global::Prinerio.Storefront.Connector.Settings.StorefrontConfigurationManager<IExtendedStorefrontConfiguration>
+    public class ExtendedStorefrontConfigurationManager : StorefrontConfigurationManager<IExtendedStorefrontConfiguration>
     {
         private IRetailServerConfiguration _retailServerConfiguration;
 

@@ -1,4 +1,5 @@
 using System.Configuration;
+using Prinerio.Storefront.Connector.Settings;
 
 namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
 {
@@ -6,7 +7,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Configuration
     /// Adds a "retailServer" child element to the storefront section to hold the server connection
     /// and credentials.
     /// </summary>
-    public class ExtendedStorefrontConfigurationSection : global::Prinerio.Storefront.Connector.Settings.StorefrontConfigurationSection, IExtendedStorefrontConfiguration
+    public class ExtendedStorefrontConfigurationSection : StorefrontConfigurationSection, IExtendedStorefrontConfiguration
     {
         private const string RetailServerConfigurationFieldName = "retailServer";
         private IRetailServerConfiguration _retailServerConfiguration;

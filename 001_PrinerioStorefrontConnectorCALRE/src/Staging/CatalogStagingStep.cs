@@ -29,7 +29,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
     {
         private readonly IStagingRepository _stagingRepository;
         private readonly ISerializer _serializer;
-        private readonly global::Prinerio.Storefront.Connector.CALREVIA.Configuration.IRetailServerConfiguration _retailServerConfiguration;
+        private readonly IRetailServerConfiguration _retailServerConfiguration;
         private readonly Publisher _publisher;
 
         public CatalogStagingStep(
@@ -37,7 +37,7 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
             ISerializer serializer,
             IPublisherFactory publisherFactory,
             IChannelConfiguration channelConfiguration,
-            global::Prinerio.Storefront.Connector.CALREVIA.Configuration.IRetailServerConfiguration retailServerConfiguration)
+            IRetailServerConfiguration retailServerConfiguration)
         {
             if (stagingRepository == null)
             {
