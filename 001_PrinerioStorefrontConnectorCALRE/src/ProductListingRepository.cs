@@ -106,11 +106,10 @@ namespace Prinerio.Storefront.Connector.CALREVIA
             // The publish is async; running it on a pool thread and blocking on Wait keeps these
             // methods synchronous without resuming on the caller's context. A publishing failure
             // comes back wrapped in an AggregateException.
-            var task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 await _publisher.StorePublishingStatuses(publishStatuses);
-            });
-            task.Wait();
+            }).Wait();
         }
     }
 }

@@ -208,12 +208,10 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
 
         private ProductKitDto CreateProductKitDto(Product productKit, long catalogId)
         {
-            var productName = productKit.ProductName;
-
-            var dto = new ProductKitDto
+            return new ProductKitDto
             {
                 RecordId = productKit.RecordId.ToString(),
-                ProductKitName = productName,
+                ProductKitName = productKit.ProductName,
                 CategoryId = GetValidCategoryId(productKit).ToString(),
                 Categories = productKit.CategoryIds.Select(x => x.ToString()).ToList(),
                 ProductKitGroups = GetKitLines(productKit),
@@ -222,8 +220,6 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
                 ProductKitToVariationMap = productKit.ExtractVariantMap(),
                 CatalogId = catalogId.ToString(),
             };
-
-            return dto;
         }
 
         private List<ProductKitGroup> GetKitLines(Product productKit)
@@ -246,13 +242,11 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
 
             foreach (var kitLine in productCompositionInformation.KitDefinition.KitLineDefinitions)
             {
-                var listOfProducts = new ProductKitGroup
+                productKitGroups.Add(new ProductKitGroup
                 {
                     GroupName = kitLineNumber.ToString(),
                     RecordIds = kitLine.SubstituteProductIds.Select(x => x.ToString()).ToList()
-                };
-
-                productKitGroups.Add(listOfProducts);
+                });
                 kitLineNumber++;
             }
 
@@ -261,7 +255,6 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
 
         private ProductDto CreateProductDto(Product product, long catalogId)
         {
-            var productName = product.ProductName;
             var serializedListings = new Dictionary<string, string>();
 
             // Every configured language gets its own serialized list of publishing statuses.
@@ -276,10 +269,10 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
                 serializedListings.Add(language, _serializer.Serialize(variantListings));
             }
 
-            var dto = new ProductDto
+            return new ProductDto
             {
                 RecordId = product.RecordId.ToString(),
-                ProductName = productName,
+                ProductName = product.ProductName,
                 CategoryId = GetValidCategoryId(product).ToString(),
                 Categories = product.CategoryIds.Select(x => x.ToString()).ToList(),
                 Variations = GetVariants(product).Select(CreateVariationDto).ToArray(),
@@ -288,8 +281,6 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
                 SerializedListings = serializedListings,
                 CatalogId = catalogId.ToString()
             };
-
-            return dto;
         }
 
         private List<ListingPublishStatus> CreateVariantListings(long catalogId, string language, Product product)
@@ -366,12 +357,11 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
 
         private static PropertyDto CreatePropertyDto(ProductProperty property)
         {
-            var propertyDto = new PropertyDto
+            return new PropertyDto
             {
                 KeyName = property.KeyName,
                 PropertyType = (PropertyType)Enum.Parse(typeof(PropertyType), property.PropertyTypeValue.ToString())
             };
-            return propertyDto;
         }
 
         private static ProductDeletionDto CreateProductDeletionDto(ListingIdentity id)
@@ -398,12 +388,11 @@ namespace Prinerio.Storefront.Connector.CALREVIA.Staging
 
         private static MediaDto CreateMediaDto(RichMediaLocationsRichMediaLocation media)
         {
-            var dto = new MediaDto
+            return new MediaDto
             {
                 AltText = media.AltText,
                 Url = Uri.UnescapeDataString(media.Url)
             };
-            return dto;
         }
 
         private static long GetValidCategoryId(Product product)
