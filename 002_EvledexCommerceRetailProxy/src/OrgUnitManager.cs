@@ -29,8 +29,7 @@ namespace Evledex.Commerce.RetailProxy
         /// </returns>
         public async Task<ChannelConfiguration> GetOrgUnitConfiguration()
         {
-            ChannelConfiguration result = await this.context.ExecuteOperationSingleResultAsync<ChannelConfiguration>("OrgUnits", "OrgUnit", "GetOrgUnitConfiguration", isBoundToCollection: true, queryResultSettings: null);
-            return result;
+            return await this.context.ExecuteOperationSingleResultAsync<ChannelConfiguration>("OrgUnits", "OrgUnit", "GetOrgUnitConfiguration", isBoundToCollection: true, queryResultSettings: null);
         }
     }
 }

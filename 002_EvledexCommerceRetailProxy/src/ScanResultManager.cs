@@ -47,12 +47,10 @@ namespace Evledex.Commerce.RetailProxy
         /// <returns>The entity.</returns>
         public async Task<ScanResult> Read(string scannedText, ICollection<string> expandProperties = null)
         {
-            ScanResult result = await this.context.Read<ScanResult>(
+            return await this.context.Read<ScanResult>(
                 "ScanResults",
                 e => e.ScannedText == scannedText,
                 expandProperties).ConfigureAwait(continueOnCapturedContext: false);
-
-            return result;        
         }
 
         /// <summary>

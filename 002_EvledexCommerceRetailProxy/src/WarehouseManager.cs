@@ -38,8 +38,7 @@ namespace Evledex.Commerce.RetailProxy
         /// </returns>
         public async Task<Warehouse> Create(Warehouse entity)
         {
-            Warehouse result = await this.context.Create<Warehouse>("Warehouses", entity);
-            return result;
+            return await this.context.Create<Warehouse>("Warehouses", entity);
         }
         
         /// <summary>
@@ -60,9 +59,7 @@ namespace Evledex.Commerce.RetailProxy
                     string inventLocation, 
                     ICollection<string> expandProperties = null)
         {
-            var _inventLocation = inventLocation;
-            Warehouse result = await this.context.Read<Warehouse>("Warehouses", e => (e.InventLocation == _inventLocation), expandProperties, OperationParameter.Create("InventLocation", _inventLocation));
-            return result;
+            return await this.context.Read<Warehouse>("Warehouses", e => e.InventLocation == inventLocation, expandProperties, OperationParameter.Create("InventLocation", inventLocation));
         }
         
         /// <summary>
@@ -78,8 +75,7 @@ namespace Evledex.Commerce.RetailProxy
                     QueryResultSettings queryResultSettings, 
                     ICollection<string> expandProperties = null)
         {
-            PagedResult<Warehouse> result = await this.context.ReadAll<Warehouse>("Warehouses", expandProperties, queryResultSettings);
-            return result;
+            return await this.context.ReadAll<Warehouse>("Warehouses", expandProperties, queryResultSettings);
         }
         
         /// <summary>
@@ -98,8 +94,7 @@ namespace Evledex.Commerce.RetailProxy
         /// </returns>
         public async Task<Warehouse> Update(Warehouse entity)
         {
-            Warehouse result = await this.context.Update<Warehouse>("Warehouses", entity);
-            return result;
+            return await this.context.Update<Warehouse>("Warehouses", entity);
         }
         
         /// <summary>
@@ -131,8 +126,7 @@ namespace Evledex.Commerce.RetailProxy
         /// </returns>
         public async Task<Warehouse> GetWarehouseById(string inventLocation)
         {
-            Warehouse result = await this.context.ExecuteOperationSingleResultAsync<Warehouse>("Warehouses", "Warehouse", "GetWarehouseById", isBoundToCollection: false, queryResultSettings: null, parameters: OperationParameter.Create("InventLocation", inventLocation));
-            return result;
+            return await this.context.ExecuteOperationSingleResultAsync<Warehouse>("Warehouses", "Warehouse", "GetWarehouseById", isBoundToCollection: false, queryResultSettings: null, parameters: OperationParameter.Create("InventLocation", inventLocation));
         }
         
         /// <summary>
@@ -152,8 +146,7 @@ namespace Evledex.Commerce.RetailProxy
 
                     QueryResultSettings queryResultSettings)
         {
-            PagedResult<WarehouseLocation> result = await this.context.ExecuteOperationAsync<WarehouseLocation>("Warehouses", "Warehouse", "GetLocations", isBoundToCollection: false, queryResultSettings: queryResultSettings, expandProperties: null, parameters: OperationParameter.Create("InventLocation", inventLocation));
-            return result;
+            return await this.context.ExecuteOperationAsync<WarehouseLocation>("Warehouses", "Warehouse", "GetLocations", isBoundToCollection: false, queryResultSettings: queryResultSettings, expandProperties: null, parameters: OperationParameter.Create("InventLocation", inventLocation));
         }
     }
 }

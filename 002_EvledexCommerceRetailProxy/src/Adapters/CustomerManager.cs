@@ -27,9 +27,7 @@ namespace Evledex.Commerce.RetailProxy.Adapters
                 // A new proxy is created on the worker thread for each call.
                 CustomerManagerProxy proxy = CustomerManagerProxy.Create(CommerceRuntimeManager.Runtime);
                 // The customer the runtime returns is passed on, not the entity that was sent in.
-                Customer result = proxy.CreateCustomer(entity);
-
-                return result;
+                return proxy.CreateCustomer(entity);
             });
         }
 
@@ -43,9 +41,7 @@ namespace Evledex.Commerce.RetailProxy.Adapters
             return Task.Run(() =>
             {
                 CustomerManagerProxy proxy = CustomerManagerProxy.Create(CommerceRuntimeManager.Runtime);
-                Customer result = proxy.GetCustomer(accountNumber);
-
-                return result;
+                return proxy.GetCustomer(accountNumber);
             });
         }
 
@@ -71,9 +67,7 @@ namespace Evledex.Commerce.RetailProxy.Adapters
             return Task.Run(() =>
             {
                 CustomerManagerProxy proxy = CustomerManagerProxy.Create(CommerceRuntimeManager.Runtime);
-                Customer result = proxy.UpdateCustomer(entity);
-
-                return result;
+                return proxy.UpdateCustomer(entity);
             });
         }
 
